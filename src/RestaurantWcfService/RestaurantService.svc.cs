@@ -1,0 +1,39 @@
+namespace RestaurantWcfService
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.ServiceModel;
+    using System.ServiceModel.Activation;
+    using Restaurant;
+
+    [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
+    public class RestaurantService : IRestaurantService
+    {
+        /// <summary>
+        /// Returns the restaurant menu.
+        /// </summary>
+        /// <returns>Menu object</returns>
+        public Restaurant.RestaurantMenu GetCurrentMenu()
+        {
+            RestaurantMenu menu = new RestaurantMenu();
+            List<MenuItem> sortedList = menu.OrderBy(items => items.Description).ToList<MenuItem>();
+            menu = new RestaurantMenu(sortedList);
+
+            return menu;
+        }
+
+        /// <summary>
+        /// Accepts a menu order and returns an order confirmation.
+        /// </summary>
+        /// <param name="restaurantOrder">Menu order.</param>
+        /// <returns>Order confirmation.</returns>
+        public string SendOrder(string restaurantOrder)
+        {
+            ProcessOrder processOrder = new ProcessOrder();
+
+            string confirmationOrder = processOrder.ProcessOrderJSON(restaurantOrder);
+
+            return confirmationOrder;
+        }
+    }
+}
