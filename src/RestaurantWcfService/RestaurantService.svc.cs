@@ -17,9 +17,8 @@ namespace RestaurantWcfService
         {
             RestaurantMenu menu = new RestaurantMenu();
             List<MenuItem> sortedList = menu.OrderBy(items => items.Description).ToList<MenuItem>();
-            menu = new RestaurantMenu(sortedList);
 
-            return menu;
+            return new RestaurantMenu(sortedList);
         }
 
         /// <summary>
@@ -31,9 +30,7 @@ namespace RestaurantWcfService
         {
             ProcessOrder processOrder = new ProcessOrder();
 
-            string confirmationOrder = processOrder.ProcessOrderJSON(restaurantOrder);
-
-            return confirmationOrder;
+            return processOrder.ProcessOrderJSON(restaurantOrder);
         }
     }
 }
