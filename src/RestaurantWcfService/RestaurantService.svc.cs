@@ -16,7 +16,7 @@ namespace RestaurantWcfService
         public Restaurant.RestaurantMenu GetCurrentMenu()
         {
             RestaurantMenu menu = new RestaurantMenu();
-            List<MenuItem> sortedList = menu.OrderBy(items => items.Description).ToList<MenuItem>();
+            List<MenuItem> sortedList = menu.OrderBy(item => item.Description).ToList<MenuItem>();
 
             return new RestaurantMenu(sortedList);
         }
